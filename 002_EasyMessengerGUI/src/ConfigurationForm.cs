@@ -172,9 +172,10 @@ namespace EasyMessenger.GUI
             // below.
             if (m_UserInfo.FaceIndex >= userFaceVScrollBar.Minimum && m_UserInfo.FaceIndex <= userFaceVScrollBar.Maximum)
             {
-                // Setting a different Value raises ValueChanged, which writes FaceIndex back and
-                // sets m_UserInfoChanged.
+                // Setting a different Value raises ValueChanged, which writes the same FaceIndex
+                // back. Showing the stored face is no change, so its flag is cleared again.
                 userFaceVScrollBar.Value = m_UserInfo.FaceIndex;
+                m_UserInfoChanged = false;
             }
             else
             {
