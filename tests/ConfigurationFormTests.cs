@@ -45,6 +45,14 @@ namespace Tests
             return (T)m_Form.Controls.Find(name, true)[0];
         }
 
+        private void EditAndPress(string buttonName)
+        {
+            Find<TextBox>("userNameTextBox").Text = "李四";
+            Find<RadioButton>("openAutoReplyRadioButton").PerformClick();
+            Find<TextBox>("textBoxServer").Text = "  relay.local  ";
+            Find<Button>(buttonName).PerformClick();
+        }
+
         [Fact]
         public void Load_ShowsTheValuesHandedIn()
         {
@@ -65,10 +73,7 @@ namespace Tests
         public void Ok_ReportsAndAppliesEachChange()
         {
             Open();
-            Find<TextBox>("userNameTextBox").Text = "李四";
-            Find<RadioButton>("openAutoReplyRadioButton").PerformClick();
-            Find<TextBox>("textBoxServer").Text = "  relay.local  ";
-            Find<Button>("okBTN").PerformClick();
+            EditAndPress("okBTN");
 
             Assert.True(m_Form.UserInfoChanged);
             Assert.Equal("李四", m_User.UserName);
@@ -98,10 +103,7 @@ namespace Tests
         public void Cancel_LeavesTheValuesAsTheyWere()
         {
             Open();
-            Find<TextBox>("userNameTextBox").Text = "李四";
-            Find<RadioButton>("openAutoReplyRadioButton").PerformClick();
-            Find<TextBox>("textBoxServer").Text = "relay.local";
-            Find<Button>("cancelBtn").PerformClick();
+            EditAndPress("cancelBtn");
 
             Assert.False(m_Form.UserInfoChanged);
             Assert.False(m_Form.AutoReplyChanged);

@@ -47,7 +47,7 @@ namespace Tests
         [InlineData(1901, 1, 1, "农历庚子(鼠)年冬月十一")]
         [InlineData(1901, 2, 19, "农历辛丑(牛)年正月初一")]
         [InlineData(2026, 12, 14, "农历丙午(马)年冬月初六")]
-        public void FullLunarDate_CoversLunarYear1900(int year, int month, int day, string expected)
+        public void FullLunarDate_NamesYearMonthAndDay(int year, int month, int day, string expected)
         {
             Assert.Equal(expected, new LunarCalenderControl(new DateTime(year, month, day)).GetFullLunarDate());
         }
