@@ -40,6 +40,12 @@ namespace EasyMessenger.GUI
         private string m_UDPServer = "";
 
         /// <summary>
+        /// 载入后显示的头像，取消时恢复
+        /// </summary>
+        private int m_LoadedFaceIndex;
+        private string m_LoadedFaceFileName;
+
+        /// <summary>
         /// 窗体关闭时的回调
         /// </summary>
         public FormClosedHandler OnFormClosed;
@@ -190,8 +196,8 @@ namespace EasyMessenger.GUI
                 fileName = Path.Combine(fileName, m_UserInfo.FaceFileName);
                 if (File.Exists(fileName))
                 {
-                    // Image.FromFile keeps the file open while the image is in use.
-                    userFacePictureBox.Image = Image.FromFile(fileName);
+                    // The image is read from memory, so the file is not kept open.
+                    userFacePictureBox.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(fileName)));
                 }
                 else
                 {
@@ -205,6 +211,8 @@ namespace EasyMessenger.GUI
             {
                 userFacePictureBox.Image = m_UserFaceList.Images[userFaceVScrollBar.Value];
             }
+            m_LoadedFaceIndex = m_UserInfo.FaceIndex;
+            m_LoadedFaceFileName = m_UserInfo.FaceFileName;
 
             // Checking a radio raises its CheckedChanged handler, which enables or disables the
             // message box.
@@ -244,6 +252,11 @@ namespace EasyMessenger.GUI
         /// </summary>
         private void userFaceVScrollBar_ValueChanged(object sender, EventArgs e)
         {
+            // The shown image is a copy, of the list's or a file's, and is disposed when replaced.
+            if (userFacePictureBox.Image != null)
+            {
+                userFacePictureBox.Image.Dispose();
+            }
             userFacePictureBox.Image = m_UserFaceList.Images[userFaceVScrollBar.Value];
             // Picking a built-in face replaces a custom avatar, because FaceIndex leaves -1.
             m_UserInfo.FaceIndex = userFaceVScrollBar.Value;
@@ -261,9 +274,9 @@ namespace EasyMessenger.GUI
                 m_UserInfoChanged = true;
                 m_UserInfo.UserName = userNameTextBox.Text;
             }
-            // ValueChanged has already copied the scroll bar into FaceIndex, so the two differ
-            // here only when a custom image set FaceIndex to -1.
-            if (m_UserInfo.FaceIndex != userFaceVScrollBar.Value)
+            // ValueChanged has already copied the scroll bar into FaceIndex, and picking a custom
+            // image sets the flag itself, so a custom avatar (-1) is no change here.
+            if (m_UserInfo.FaceIndex != -1 && m_UserInfo.FaceIndex != userFaceVScrollBar.Value)
             {
                 m_UserInfoChanged = true;
             }
@@ -324,8 +337,11 @@ namespace EasyMessenger.GUI
         /// </summary>
         private void cancelBtn_Click(object sender, EventArgs e)
         {
-            // Cancel skips the comparisons. Avatar choices from the scroll bar or a custom image
-            // have already been written to m_UserInfo and its flag.
+            // Cancel skips the comparisons, and puts back the avatar that the scroll bar or a custom
+            // image has already written to m_UserInfo, with its flag.
+            m_UserInfo.FaceIndex = m_LoadedFaceIndex;
+            m_UserInfo.FaceFileName = m_LoadedFaceFileName;
+            m_UserInfoChanged = false;
             Close();
         }
 
@@ -360,15 +376,12 @@ namespace EasyMessenger.GUI
 
                 try
                 {
-                    // The image is loaded before FaceIndex or FaceFileName change, so a file that
-                    // is not an image goes to the catch with the user info untouched.
-                    userFacePictureBox.Image = Image.FromFile(path);
+                    // The image is loaded and copied before it is shown and FaceIndex or FaceFileName
+                    // change, so a file that is not an image, or a failed copy, goes to the catch
+                    // with the user info untouched. Read from memory, the file is not kept open.
+                    Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
                     //使用GUID作为文件名
                     String filename = String.Format("{0}{1}", Guid.NewGuid(), fileInfo.Extension);
-
-                    m_UserInfo.FaceIndex = -1;
-                    m_UserInfo.FaceFileName = filename;
-                    m_UserInfoChanged = true;
 
                     String dir = Path.Combine(Application.StartupPath, "ReceivedImages");
                     if (!Directory.Exists(dir))
@@ -378,6 +391,12 @@ namespace EasyMessenger.GUI
                     String destPath = Path.Combine(dir, filename);
                     // File.Copy is called without overwrite and throws if destPath exists.
                     File.Copy(path, destPath);
+
+                    userFacePictureBox.Image.Dispose();
+                    userFacePictureBox.Image = image;
+                    m_UserInfo.FaceIndex = -1;
+                    m_UserInfo.FaceFileName = filename;
+                    m_UserInfoChanged = true;
                 }
                 catch (Exception)
                 {
