@@ -18,14 +18,14 @@ namespace CSharpControl
             // Fills the grid for the picker's starting month on load; after that the grid is
             // redrawn from the ValueChanged handler.
             dateTimePicker_ValueChanged(sender, e);
-			LunarCalenderControl lc = new LunarCalenderControl(System.DateTime.Now);
+			LunarCalenderControl lc = new LunarCalenderControl(DateTime.Now);
 			labelToday.Text = lc.GetFullLunarDate();
         }
 
         private void dateTimePicker_ValueChanged(object sender, EventArgs e)
         {
         	DateTime dt = dateTimePicker1.Value;
-			DateTime dtStart = new DateTime(dt.Year, dateTimePicker1.Value.Month, 1);
+			DateTime dtStart = new DateTime(dt.Year, dt.Month, 1);
 			// Sunday is 0, matching the Sunday-first columns, so week is the number of blank lead
 			// cells. Example: a month starting on a Wednesday hides cells 1-3 and puts day 1 in
 			// cell 4.
@@ -53,7 +53,7 @@ namespace CSharpControl
 
 				DateTime dt2 = dtStart.AddDays(i);
 				c.Tag = dt2;
-				if(dt2.Month != (dateTimePicker1.Value.Month))
+				if(dt2.Month != dt.Month)
 				{
 					c.Day = string.Empty;
 					c.LunarDay = string.Empty;
@@ -69,9 +69,9 @@ namespace CSharpControl
 				}
 
 				// Compares only the date parts, because Now also carries the time of day.
-				if (dt2.Year == System.DateTime.Now.Year &&
-					dt2.Month == System.DateTime.Now.Month &&
-					dt2.Day == System.DateTime.Now.Day)
+				if (dt2.Year == DateTime.Now.Year &&
+					dt2.Month == DateTime.Now.Month &&
+					dt2.Day == DateTime.Now.Day)
             	{
             		c.IsToday = true;
             	}
@@ -86,12 +86,12 @@ namespace CSharpControl
         {
         	this.BackColor = Color.White;
         	panel1.BackColor = Color.Blue;
-        	tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
+        	tableLayoutPanel1.BackColor = Color.Transparent;
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-        	dateTimePicker1.Value = System.DateTime.Now;
+        	dateTimePicker1.Value = DateTime.Now;
         }
     }
 }
