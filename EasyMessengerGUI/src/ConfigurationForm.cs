@@ -48,7 +48,7 @@ namespace EasyMessenger.GUI
         /// <summary>
         /// 窗体关闭时的回调
         /// </summary>
-        public FormClosedHandler OnFormClosed;
+        public new FormClosedHandler OnFormClosed;
         #endregion
 
         #region Constructors
@@ -187,7 +187,7 @@ namespace EasyMessenger.GUI
             {
                 userFaceVScrollBar.Value = 1;
             }
-            ///显示头像
+            //显示头像
             if (m_UserInfo.FaceIndex == -1)
             {
                 //自定义头像
